@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.PrineVio.v1 {
 
-  /// <summary>Holder for reflection information generated from api/prinevio/v1/projected-depreciation.v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/prinevio/v1/projected-depreciation-v1.proto</summary>
   public static partial class ProjectedDepreciationV1Reflection {
 
     #region Descriptor
-    /// <summary>File descriptor for api/prinevio/v1/projected-depreciation.v1.proto</summary>
+    /// <summary>File descriptor for api/prinevio/v1/projected-depreciation-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Never null once the static constructor has completed.
       get { return descriptor; }

@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.PrineVio.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/PrineVio/v1/common-budgeting-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/prinevio/v1/common-budgeting-v1-dtos.proto</summary>
   public static partial class CommonBudgetingV1DtosReflection {
 
     #region Descriptor
